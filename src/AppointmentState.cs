@@ -1,0 +1,27 @@
+namespace RENVADEX.CRM.SDK.Core
+{
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// <para>Information about whether the appointment is open, completed, canceled, or
+    /// scheduled.</para>
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "5.0.9690.3739")]
+    [DataContract()]
+    public enum AppointmentState
+    {
+        
+        [EnumMember()]
+        Open = 0,
+        
+        [EnumMember()]
+        Completed = 1,
+        
+        [EnumMember()]
+        Canceled = 2,
+        
+        [EnumMember()]
+        Scheduled = 3,
+    }
+}

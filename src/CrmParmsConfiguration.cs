@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Configuration;
+using System.Linq;
+
+namespace RENVADEX.CRM.SDK.Core
+{
+
+    [Serializable]
+    public class CrmParmsConfiguration : ObjectConfigHandler
+    {
+        /// <summary>
+        /// Returns a CrmConnectionParmsConfiguration read from the
+        /// "CrmConnectionParmsConfiguration" section, loaded again on every access.
+        /// </summary>
+        public static CrmConnectionParmsConfiguration Current
+        {
+
+            get
+            {
+                var configManager = new CustomConfigurationFileReader();
+                var config = configManager.GetCustomConfig<CrmConnectionParmsConfiguration>(ConfigurationLocation.ConfigDefiningAssemblyPath, ConfigurationLocation.ConfigFilePath, "CrmConnectionParmsConfiguration");
+
+                if (config == null)
+                    throw new Exception("The VA Security configuration section has not been specified");
+                return config;
+            }
+        }
+
+        public static CrmConnectionParms GetCrmConnectionParmsByName(string name)
+        {
+            // Matching is ordinal and case-sensitive, the first match wins on duplicate names, and
+            // null is returned when nothing matches.
+            return Current.ConnectionParms.FirstOrDefault(crmConnectionParms => string.Equals(crmConnectionParms.Name, name));
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+namespace RENVADEX.CRM.SDK.Core
+{
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// <para>Shows whether the queue is active or inactive.</para>
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("CrmSvcUtil", "5.0.9690.3739")]
+    [DataContract()]
+    public enum QueueState
+    {
+        
+        [EnumMember()]
+        Active = 0,
+        
+        [EnumMember()]
+        Inactive = 1,
+    }
+}

@@ -1,0 +1,24 @@
+using System.ComponentModel.Composition.Hosting;
+
+namespace RENVADEX.CRM.SDK.Core
+{
+    public class WebDirectoryCatalogFactory : IDirectoryCatalogFactory
+    {
+        public void CreateDirectoryCatalog(AggregateCatalog aggregateCatalog)
+        {
+            try
+            {
+                string directoryLocation = GetType().Assembly.Location;
+                // Keeps the folder of this assembly by cutting at the last backslash, which
+                // assumes a Windows path.
+                directoryLocation = directoryLocation.Substring(0, directoryLocation.LastIndexOf(@"\"));
+                var directoryCatalog = new DirectoryCatalog(directoryLocation, "*.dll");
+                aggregateCatalog.Catalogs.Add(directoryCatalog);
+            }
+            catch (System.Exception)
+            {
+                // ignore
+            }
+        }
+    }
+}
