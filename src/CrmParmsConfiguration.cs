@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Configuration;
 using System.Linq;
@@ -10,22 +11,24 @@ namespace RENVADEX.CRM.SDK.Core
     public class CrmParmsConfiguration : ObjectConfigHandler
     {
         /// <summary>
-        /// Returns a CrmConnectionParmsConfiguration read from the
-        /// "CrmConnectionParmsConfiguration" section, loaded again on every access.
+        /// Returns the connections read from the "CrmConnectionParmsConfiguration" section, loaded
+        /// again on every access.
         /// </summary>
-        public static CrmConnectionParmsConfiguration Current
+        public static CrmParmsConfiguration Current
         {
 
             get
             {
                 var configManager = new CustomConfigurationFileReader();
-                var config = configManager.GetCustomConfig<CrmConnectionParmsConfiguration>(ConfigurationLocation.ConfigDefiningAssemblyPath, ConfigurationLocation.ConfigFilePath, "CrmConnectionParmsConfiguration");
+                var config = configManager.GetCustomConfig<CrmParmsConfiguration>(ConfigurationLocation.ConfigDefiningAssemblyPath, ConfigurationLocation.ConfigFilePath, "CrmConnectionParmsConfiguration");
 
                 if (config == null)
                     throw new Exception("The VA Security configuration section has not been specified");
                 return config;
             }
         }
+
+        public List<CrmConnectionParms> ConnectionParms { get; set; }
 
         public static CrmConnectionParms GetCrmConnectionParmsByName(string name)
         {

@@ -5,11 +5,11 @@ namespace RENVADEX.CRM.SDK.Core
         /// <summary>
         /// Copies only the name; the id is left for the record store to assign.
         /// </summary>
-        public static evvatra_entity ToCrm7Entity(this EntityDto entityDto)
+        public static crm7_entity ToCrm7Entity(this EntityDto entityDto)
         {
-            var crm7Entity = new evvatra_entity
+            var crm7Entity = new crm7_entity
                 {
-                    evvatra_name = entityDto.Name
+                    crm7_name = entityDto.Name
                 };
             return crm7Entity;
         }
@@ -17,12 +17,12 @@ namespace RENVADEX.CRM.SDK.Core
         /// <summary>
         /// A missing record id becomes Guid.Empty instead of null.
         /// </summary>
-        public static EntityDto ToEntityDto(this evvatra_entity crm7Entity)
+        public static EntityDto ToEntityDto(this crm7_entity crm7Entity)
         {
             var entityDto = new EntityDto
                 {
-                    Id = crm7Entity.evvatra_entityId.GetValueOrDefault(),
-                    Name = crm7Entity.evvatra_name
+                    Id = crm7Entity.crm7_entityId.GetValueOrDefault(),
+                    Name = crm7Entity.crm7_name
                 };
             return entityDto;
         }

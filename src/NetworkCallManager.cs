@@ -98,7 +98,7 @@ namespace RENVADEX.CRM.SDK.Core
             throw new NetworkOperationCancelledException("Network operation has been cancelled", exception);
         }
 
-        public async Task Execute(Func<Task> task)
+        public async System.Threading.Tasks.Task Execute(Func<System.Threading.Tasks.Task> task)
         {
             var retry = 0;
             bool retryAfterException;

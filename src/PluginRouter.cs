@@ -10,9 +10,9 @@ namespace RENVADEX.CRM.SDK.Core
     /// </summary>
     public class PluginRouter : PluginRunner
     {
-        private evvatra_pluginassembly _PluginAssembly;
-        private evvatra_pluginstep _PluginStep;
-        private evvatra_credential _Credential;
+        private crm7_pluginassembly _PluginAssembly;
+        private crm7_pluginstep _PluginStep;
+        private crm7_credential _Credential;
         private byte[] _SerializedPluginExecutionContext;
 
         /// <summary>
@@ -33,27 +33,27 @@ namespace RENVADEX.CRM.SDK.Core
             }
         }
 
-        internal evvatra_credential Credential
+        internal crm7_credential Credential
         {
             get
             {
                 // Created empty on first access; no lookup is made.
-                return _Credential ?? (_Credential = new evvatra_credential());
+                return _Credential ?? (_Credential = new crm7_credential());
             }
         }
 
-        internal evvatra_pluginassembly PluginAssembly
+        internal crm7_pluginassembly PluginAssembly
         {
             get
             {
                 // Depends on PluginStep. If no step matches, PluginStep is null and this throws.
-                return _PluginAssembly ?? (_PluginAssembly = Context.evvatra_pluginassemblySet
-                    .Where(c => c.Id == PluginStep.evvatra_PluginAssembly.Id)
+                return _PluginAssembly ?? (_PluginAssembly = Context.crm7_pluginassemblySet
+                    .Where(c => c.Id == PluginStep.crm7_PluginAssembly.Id)
                     .FirstOrDefault());
             }
         }
 
-        internal evvatra_pluginstep PluginStep
+        internal crm7_pluginstep PluginStep
         {
             get
             {
@@ -62,8 +62,8 @@ namespace RENVADEX.CRM.SDK.Core
                 // The step id is compared as a string, because the stored field is text.
                 var sdkMessageProcessingStepId = PluginExecutionContext.OwningExtension.Id.ToString();
                 
-                _PluginStep = Context.evvatra_pluginstepSet
-                    .Where(c => c.evvatra_SdkMessageProcessingStepId == sdkMessageProcessingStepId)
+                _PluginStep = Context.crm7_pluginstepSet
+                    .Where(c => c.crm7_SdkMessageProcessingStepId == sdkMessageProcessingStepId)
                     .FirstOrDefault();
 
                 return _PluginStep;

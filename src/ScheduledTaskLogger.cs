@@ -19,8 +19,8 @@ namespace RENVADEX.CRM.SDK.Core {
             // Reading Value throws when the task has no log level set.
             var taskLevel = Task.crm7_LogLevel.Value;
             var jobLevel = GetJobLogLevel(loggerLevel);
-            // A message is written when its level number is at least the task's level, so higher
-            // numbers mean more verbose output.
+            // A message is written when its level number is at least the task's level; the option
+            // values rise with severity, so the task's level and every more severe level are written.
             return jobLevel >= taskLevel;
         }
 

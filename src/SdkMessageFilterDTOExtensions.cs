@@ -7,15 +7,15 @@ namespace RENVADEX.CRM.SDK.Core
         /// <summary>
         /// Guids are stored as their default "D" text form in string fields.
         /// </summary>
-        public static evvatra_sdkmessagefilter ToCrm7SdkMessageFilter(this SdkMessageFilterDto sdkMessageFilterDto)
+        public static crm7_sdkmessagefilter ToCrm7SdkMessageFilter(this SdkMessageFilterDto sdkMessageFilterDto)
         {
-            var crm7SdkMessageFilter = new evvatra_sdkmessagefilter
+            var crm7SdkMessageFilter = new crm7_sdkmessagefilter
                 {
-                    evvatra_CrmSdkMsgFilterId = sdkMessageFilterDto.SdkMessageFilterId.ToString(),
-                    evvatra_SdkMessageId = sdkMessageFilterDto.SdkMessageId.ToString(),
-                    evvatra_SdkMessageName = sdkMessageFilterDto.SdkMessageName,
-                    evvatra_EntityName = sdkMessageFilterDto.EntityName,
-                    evvatra_EntityId = new EntityReference(evvatra_entity.EntityLogicalName, sdkMessageFilterDto.EntityId)
+                    crm7_CrmSdkMsgFilterId = sdkMessageFilterDto.SdkMessageFilterId.ToString(),
+                    crm7_SdkMessageId = sdkMessageFilterDto.SdkMessageId.ToString(),
+                    crm7_SdkMessageName = sdkMessageFilterDto.SdkMessageName,
+                    crm7_EntityName = sdkMessageFilterDto.EntityName,
+                    crm7_EntityId = new EntityReference(crm7_entity.EntityLogicalName, sdkMessageFilterDto.EntityId)
                 };
             return crm7SdkMessageFilter;
         }
@@ -23,15 +23,15 @@ namespace RENVADEX.CRM.SDK.Core
         /// <summary>
         /// EntityId is not filled in, so a round trip loses it.
         /// </summary>
-        public static SdkMessageFilterDto ToSdkMessageFilterDto(this evvatra_sdkmessagefilter crm7SdkMessageFilter)
+        public static SdkMessageFilterDto ToSdkMessageFilterDto(this crm7_sdkmessagefilter crm7SdkMessageFilter)
         {
             var sdkMessageFilterDto = new SdkMessageFilterDto
                 {
-                    Id = crm7SdkMessageFilter.evvatra_sdkmessagefilterId.GetValueOrDefault(),
-                    SdkMessageFilterId = System.Guid.Parse(crm7SdkMessageFilter.evvatra_CrmSdkMsgFilterId),
-                    SdkMessageId = System.Guid.Parse(crm7SdkMessageFilter.evvatra_SdkMessageId),
-                    SdkMessageName = crm7SdkMessageFilter.evvatra_SdkMessageName,
-                    EntityName = crm7SdkMessageFilter.evvatra_EntityName
+                    Id = crm7SdkMessageFilter.crm7_sdkmessagefilterId.GetValueOrDefault(),
+                    SdkMessageFilterId = System.Guid.Parse(crm7SdkMessageFilter.crm7_CrmSdkMsgFilterId),
+                    SdkMessageId = System.Guid.Parse(crm7SdkMessageFilter.crm7_SdkMessageId),
+                    SdkMessageName = crm7SdkMessageFilter.crm7_SdkMessageName,
+                    EntityName = crm7SdkMessageFilter.crm7_EntityName
                 };
             return sdkMessageFilterDto;
         }

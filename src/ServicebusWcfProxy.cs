@@ -143,17 +143,17 @@ namespace RENVADEX.CRM.SDK.Core
             }
         }
 
-        public async Task SendAsync(IPluginMessage messageWcf, MessageProcessType messageProcessType)
+        public async System.Threading.Tasks.Task SendAsync(IPluginMessage messageWcf, MessageProcessType messageProcessType)
         {
             if (messageProcessType == MessageProcessType.Local)
             {
                 // StartNew runs the handler on a thread-pool thread, and its exceptions surface
                 // when the task is awaited.
-                await Task.Factory.StartNew(() => ExecOneWayMessage(messageWcf));
+                await System.Threading.Tasks.Task.Factory.StartNew(() => ExecOneWayMessage(messageWcf));
             }
             else
             {
-                await NetworkCallManager.Execute(() => Task.Factory.StartNew(() => InnerChannel.Send(messageWcf)));
+                await NetworkCallManager.Execute(() => System.Threading.Tasks.Task.Factory.StartNew(() => InnerChannel.Send(messageWcf)));
             }
         }
 
@@ -168,10 +168,10 @@ namespace RENVADEX.CRM.SDK.Core
         {
             if (messageProcessType == MessageProcessType.Local)
             {
-                return await Task.Factory.StartNew(() => ExecTwoWayMessage(messageWcf));
+                return await System.Threading.Tasks.Task.Factory.StartNew(() => ExecTwoWayMessage(messageWcf));
             }
 
-            return await NetworkCallManager.Execute(() => Task.Factory.StartNew(() => InnerChannel.SendReceive(messageWcf)));
+            return await NetworkCallManager.Execute(() => System.Threading.Tasks.Task.Factory.StartNew(() => InnerChannel.SendReceive(messageWcf)));
         }
 
         #endregion Methods

@@ -7,6 +7,38 @@ namespace RENVADEX.CRM.SDK.Core
 	public partial class SystemUser : Microsoft.Xrm.Sdk.Entity, System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
 	{
 		/// <summary>
+		/// Occurs when a property value changes.
+		/// </summary>
+		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+		/// <summary>
+		/// Occurs when a property value is changing.
+		/// </summary>
+		public event global::System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
+
+		/// <summary>
+		/// Raises the PropertyChanged event.
+		/// </summary>
+		private void OnPropertyChanged(string propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+		/// <summary>
+		/// Raises the PropertyChanging event.
+		/// </summary>
+		private void OnPropertyChanging(string propertyName)
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, new System.ComponentModel.PropertyChangingEventArgs(propertyName));
+			}
+		}
+
+		/// <summary>
 		/// The relationship schema name in this attribute, the property name and the string passed
 		/// to GetRelatedEntities and SetRelatedEntities must be identical. The SDK matches related
 		/// records by the attribute value, and the notifications carry the string as the property

@@ -13,24 +13,24 @@ namespace RENVADEX.CRM.SDK.Core.PluginHost
     public class PluginAssemblyReflector
     {
 
-        private evvatra_pluginnamespace _PluginNamespace;
-        public evvatra_pluginnamespace PluginNamespace
+        private crm7_pluginnamespace _PluginNamespace;
+        public crm7_pluginnamespace PluginNamespace
         {
             get
             {
                 // A found namespace is cached; a null result is not, so the query runs again on
                 // the next access.
                 if (_PluginNamespace != null) return _PluginNamespace;
-                // Requires PluginAssembly.evvatra_PluginNamespace to be set.
-                _PluginNamespace = Context.CreateQuery<evvatra_pluginnamespace>()
-                                          .Where(c => c.evvatra_pluginnamespaceId == this.PluginAssembly.evvatra_PluginNamespace.Id)
+                // Requires PluginAssembly.crm7_PluginNamespace to be set.
+                _PluginNamespace = Context.CreateQuery<crm7_pluginnamespace>()
+                                          .Where(c => c.crm7_pluginnamespaceId == this.PluginAssembly.crm7_PluginNamespace.Id)
                                           .FirstOrDefault();
                 return _PluginNamespace;
             }
         }
 
-        private evvatra_pluginassembly _PluginAssembly;
-        public evvatra_pluginassembly PluginAssembly
+        private crm7_pluginassembly _PluginAssembly;
+        public crm7_pluginassembly PluginAssembly
         {
             get { return _PluginAssembly; }
             private set { _PluginAssembly = value; }
@@ -50,7 +50,7 @@ namespace RENVADEX.CRM.SDK.Core.PluginHost
             private set { _Context = value; }
         }
 
-        public PluginAssemblyReflector(evvatra_pluginassembly pluginAssembly, Annotation annotation, OrganizationServiceContext context)
+        public PluginAssemblyReflector(crm7_pluginassembly pluginAssembly, Annotation annotation, OrganizationServiceContext context)
         {
             PluginAssembly = pluginAssembly;
             Annotation = annotation;

@@ -14,7 +14,7 @@ namespace RENVADEX.CRM.SDK.Core.PluginHost
     public class PluginNamespaceProvider
     {
         #region Public Access
-        public DirectoryInfo GetPluginNamespaceDirectoryInfo(evvatra_pluginnamespace pluginNamespace)
+        public DirectoryInfo GetPluginNamespaceDirectoryInfo(crm7_pluginnamespace pluginNamespace)
         {
             try
             {
@@ -29,7 +29,7 @@ namespace RENVADEX.CRM.SDK.Core.PluginHost
                 // rootPath are rejected.
                 if (!rootPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
                     rootPath += Path.DirectorySeparatorChar;
-                var dirPath = Path.GetFullPath(Path.Combine(rootPath, pluginNamespace.evvatra_name));
+                var dirPath = Path.GetFullPath(Path.Combine(rootPath, pluginNamespace.crm7_name));
                 if (!dirPath.StartsWith(rootPath, StringComparison.OrdinalIgnoreCase))
                     throw new Exception("The Plugin Namespace name is not a valid directory name");
 
@@ -42,7 +42,7 @@ namespace RENVADEX.CRM.SDK.Core.PluginHost
                 // Wraps every failure, including the checks above, and adds the namespace name to
                 // the message.
                 throw new Exception(String.Format("An Error occurred creating a Plugin Code Path for Plugin [{0}]. {1}",
-                    pluginNamespace.evvatra_name, ex.Message), ex);
+                    pluginNamespace.crm7_name, ex.Message), ex);
             }
         }
         #endregion
@@ -66,21 +66,21 @@ namespace RENVADEX.CRM.SDK.Core.PluginHost
             _Context = context;
         }
 
-        public AttachmentDto GetLatestPluginAssemblyAttachmentDto(evvatra_pluginassembly pluginAssembly)
+        public AttachmentDto GetLatestPluginAssemblyAttachmentDto(crm7_pluginassembly pluginAssembly)
         {
             // Newest note first, so the most recently attached package wins.
             var notes = Context.CreateQuery<Annotation>()
-                         .Where(note => note.ObjectId.Id == pluginAssembly.evvatra_pluginassemblyId)
+                         .Where(note => note.ObjectId.Id == pluginAssembly.crm7_pluginassemblyId)
                          .OrderByDescending(note => note.CreatedOn);
 
             // Returns null when the record has no notes.
             return notes.Select(note => new AttachmentDto(note.FileName, note.DocumentBody)).FirstOrDefault();
         }
 
-        public evvatra_pluginassembly GetPluginAssembly(Guid id)
+        public crm7_pluginassembly GetPluginAssembly(Guid id)
         {
-            return Context.CreateQuery<evvatra_pluginassembly>()
-                .Where(c => c.evvatra_pluginassemblyId == id)
+            return Context.CreateQuery<crm7_pluginassembly>()
+                .Where(c => c.crm7_pluginassemblyId == id)
                 .FirstOrDefault();
         }
 
