@@ -1,0 +1,12 @@
+namespace RENVADEX.CRM.SDK.Core.Example
+{
+    /// <summary>
+    /// Plays the CRM host's part for the library's jobs and prints what they changed.
+    /// </summary>
+    internal static class Program
+    {
+        private static void Main()
+        {
+        }
+    }
+}
