@@ -196,9 +196,9 @@ namespace RENVADEX.CRM.SDK.Core
 
                         foreach (var week in weeksListForMonth)
                         {
-                        // A week is kept only if its Item1 is listed, or if it is the month's last
-                        // group and -1 is listed.
-                        if (!(listOfMonthWeeks.Contains(week.Item1)) && !((week.Item1 == weeksListForMonth.Last().Item1) && (listOfMonthWeeks.Contains(-1))))
+                        // A week is kept only if its position in the month (1 for the first) is
+                        // listed, or if it is the month's last group and -1 is listed.
+                        if (!(listOfMonthWeeks.Contains(weeksListForMonth.IndexOf(week) + 1)) && !((week.Item1 == weeksListForMonth.Last().Item1) && (listOfMonthWeeks.Contains(-1))))
                             continue;
 
                         var day = week.Item2;
