@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 
 namespace RENVADEX.CRM.SDK.Core
@@ -38,7 +39,9 @@ namespace RENVADEX.CRM.SDK.Core
 
         /// <summary>
         /// Runs func on the loaded assembly inside its AppDomain; the result is passed back to the
-        /// caller's domain.
+        /// caller's domain. Types in the result name the assembly, which the caller's domain can not
+        /// find outside its own folders: it is read from the file's bytes there, so the file stays
+        /// free to be deleted.
         /// </summary>
         public TResult Reflect<TResult>(string assemblyPath, Func<Assembly, TResult> func)
         {
@@ -46,7 +49,19 @@ namespace RENVADEX.CRM.SDK.Core
             if (!_Proxies.TryGetValue(assemblyPath, out proxy))
                 throw new InvalidOperationException(string.Format("The assembly '{0}' is not loaded.", assemblyPath));
 
-            return proxy.Reflect(func);
+            var assemblyName = AssemblyName.GetAssemblyName(assemblyPath).FullName;
+            Assembly assembly = null;
+            ResolveEventHandler resolve = (sender, args) => args.Name != assemblyName ? null
+                : assembly ?? (assembly = Assembly.Load(File.ReadAllBytes(assemblyPath)));
+            AppDomain.CurrentDomain.AssemblyResolve += resolve;
+            try
+            {
+                return proxy.Reflect(func);
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.AssemblyResolve -= resolve;
+            }
         }
 
         public bool UnloadAssembly(string assemblyPath)

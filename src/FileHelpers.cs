@@ -27,10 +27,7 @@ namespace RENVADEX.CRM.SDK.Core
                     // file before the using block ends; the using still disposes it.
                     var hashBytes = md5.ComputeHash(stream);
                     stream.Close();
-                    // The 16 MD5 bytes are turned into text as ASCII rather than hex, so bytes
-                    // above 127 become '?' and different hashes can give the same string.
-                    var asciiEncoding = new ASCIIEncoding();
-                    return asciiEncoding.GetString(hashBytes);
+                    return ToHex(hashBytes);
                 }
             }
         }
@@ -40,9 +37,21 @@ namespace RENVADEX.CRM.SDK.Core
             using (var md5 = new MD5CryptoServiceProvider())
             {
                 var hashBytes = md5.ComputeHash(fileBytes);
-                var asciiEncoding = new ASCIIEncoding();
-                return asciiEncoding.GetString(hashBytes);
+                return ToHex(hashBytes);
             }
+        }
+
+        /// <summary>
+        /// Lower-case hex, two characters a byte.
+        /// </summary>
+        private static string ToHex(byte[] bytes)
+        {
+            var sb = new StringBuilder();
+
+            foreach (var c in bytes)
+                sb.Append(c.ToString("x2"));
+
+            return sb.ToString();
         }
 
 
@@ -70,13 +79,7 @@ namespace RENVADEX.CRM.SDK.Core
         /// </summary>
         public static string GetPublicKeyToken(this Assembly assembly)
         {
-            var pkt = assembly.GetName().GetPublicKeyToken();
-            var sb = new StringBuilder();
-
-            foreach (var c in pkt)
-                sb.Append(c.ToString("x2"));
-
-            return sb.ToString();
+            return ToHex(assembly.GetName().GetPublicKeyToken());
         }
 
         public static string GetCulture(this Assembly assembly)
@@ -85,7 +88,7 @@ namespace RENVADEX.CRM.SDK.Core
         }
 
         /// <summary>
-        /// Compares with the same ASCII-text form that GetFileCheckSum produces, ignoring case.
+        /// Compares with the hex form that GetFileCheckSum produces, ignoring case.
         /// </summary>
         public static bool CheckSumsEqual(this FileInfo fileInfo, string checkSum)
         {
@@ -261,8 +264,9 @@ namespace RENVADEX.CRM.SDK.Core
 
         public static IEnumerable<FileInfo> GetFilesRecursive(this DirectoryInfo dirInfo, string[] searchPatterns)
         {
-            // Distinct removes files matched by more than one pattern.
-            return searchPatterns.SelectMany(i => dirInfo.GetFiles(i, SearchOption.AllDirectories)).Distinct().ToArray();
+            // Files matched by more than one pattern are listed once.
+            return searchPatterns.SelectMany(i => dirInfo.GetFiles(i, SearchOption.AllDirectories))
+                .GroupBy(i => i.FullName).Select(g => g.First()).ToArray();
         }
     }
 }
