@@ -7,6 +7,7 @@ namespace RENVADEX.CRM.SDK.Core.Example
     {
         private static void Main()
         {
+            MessageBus.Run();
         }
     }
 }

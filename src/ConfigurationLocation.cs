@@ -1,24 +1,23 @@
 namespace RENVADEX.CRM.SDK.Core
 {
+    using System.IO;
     using System.Reflection;
 
     public static class ConfigurationLocation
     {
         public static string StripFileNameFromPath(string path)
         {
-            // LastIndexOf returns -1 when the path has no backslash, and Substring then throws
-            // ArgumentOutOfRangeException.
-            return path.Substring(0, path.LastIndexOf("\\", System.StringComparison.Ordinal));
+            return Path.GetDirectoryName(path);
         }
 
         public static string ConfigFilePath
         {
             get
             {
-                // The config file sits beside this assembly: "C:\app\bin\Core.dll" gives
-                // "C:\app\bin\VIMT.Config".
+                // The config file sits beside this assembly: "app/bin/Core.dll" gives
+                // "app/bin/VIMT.Config", with the platform's own separator.
                 string configDefiner = StripFileNameFromPath(ConfigDefiningAssemblyPath);
-                return string.Format(@"{0}\VIMT.Config", configDefiner);
+                return Path.Combine(configDefiner, "VIMT.Config");
             }
         }
 

@@ -29,7 +29,7 @@ namespace RENVADEX.CRM.SDK.Core {
                 // below throw.
                 Configuration config = ConfigurationManager.OpenMappedExeConfiguration(configFileMap, ConfigurationUserLevel.None);
                 // Parse the config file, deserializing all XML fields found under the specified section name.
-                return config.GetSection(sectionName).GetAs<T>();
+                return config.GetSection(sectionName).GetAs<T>(config, sectionName);
             }
             finally
             {

@@ -1,8 +1,12 @@
 namespace RENVADEX.CRM.SDK.Core
 {
+    using System.ServiceModel;
+
     /// <summary>
     /// Behavior of a class that sends Plugin Messages via the IPluginSender interface.
     /// </summary>
+    [ServiceContract]
+    [ServiceKnownType(typeof(PluginMessage))]
     public interface IPluginReceiver
     {
         /// <summary>
@@ -10,6 +14,7 @@ namespace RENVADEX.CRM.SDK.Core
         /// the IPluginMessaging Interface.
         /// </summary>
         /// <param name="pluginMessage">An PluginMessage that represents the payload and metadata of a message to be processed.</param>
+        [OperationContract(IsOneWay = true)]
         void Send(IPluginMessage pluginMessage);
 
         /// <summary>
@@ -17,6 +22,7 @@ namespace RENVADEX.CRM.SDK.Core
         /// the IPluginMessaging Interface.
         /// </summary>
         /// <param name="pluginMessage">An PluginMessage that represents the payload and metadata of a message to be processed.</param>
+        [OperationContract]
         IPluginMessage SendReceive(IPluginMessage pluginMessage);
     }
 }

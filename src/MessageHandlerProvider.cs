@@ -12,7 +12,7 @@ namespace RENVADEX.CRM.SDK.Core
         ///     Used to look up a File of type IMessageHandler
         /// </summary>
         [ImportMany]
-        public IEnumerable<Lazy<IPluginMessageHandler, IMessageTypeMetadata>> MessageHandlers { get; set; }
+        public IEnumerable<Lazy<IMessageHandler, IMessageTypeMetadata>> MessageHandlers { get; set; }
 
         /// <summary>
         /// Composition fills MessageHandlers from the shared catalog.

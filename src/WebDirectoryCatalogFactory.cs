@@ -9,9 +9,8 @@ namespace RENVADEX.CRM.SDK.Core
             try
             {
                 string directoryLocation = GetType().Assembly.Location;
-                // Keeps the folder of this assembly by cutting at the last backslash, which
-                // assumes a Windows path.
-                directoryLocation = directoryLocation.Substring(0, directoryLocation.LastIndexOf(@"\"));
+                // Keeps the folder of this assembly.
+                directoryLocation = System.IO.Path.GetDirectoryName(directoryLocation);
                 var directoryCatalog = new DirectoryCatalog(directoryLocation, "*.dll");
                 aggregateCatalog.Catalogs.Add(directoryCatalog);
             }
