@@ -1,9 +1,11 @@
 using System;
+using System.ServiceModel;
 
 namespace RENVADEX.CRM.SDK.Core.Example
 {
     /// <summary>
-    /// Reads VIMT.Config and sends the test messages through the message bus, handled in process.
+    /// Reads VIMT.Config and sends the test messages through the message bus, handled in process
+    /// and then by PluginReceiver hosted on the configured ServicebusUrl.
     /// </summary>
     internal static class MessageBus
     {
@@ -13,6 +15,17 @@ namespace RENVADEX.CRM.SDK.Core.Example
             var connection = CrmParmsConfiguration.GetCrmConnectionParmsByName("Default");
             Console.WriteLine("CRM connection '{0}': {1} as {2}\\{3}", connection.Name, connection.OrganizationServiceUrl, connection.Domain, connection.UserName);
             SendAll(MessageProcessType.Local);
+
+            using (var host = new ServiceHost(typeof(PluginReceiver)))
+            {
+                var endpoint = host.AddServiceEndpoint(typeof(IPluginReceiver), new ServicebusWcfProxy().Binding, CoreConfiguration.Current.ServicebusUrl);
+                ServicebusWcfProxy.UsePluginMessage(endpoint.Contract);
+                host.Open();
+                SendAll(MessageProcessType.Remote);
+                var reply = MessagingSenderWcf.SendReceive(SerializationFormat.Xml, new TwoWayPassTest { FirstName = "Jane", LastName = "Doe" }, MessageProcessType.RemoteQueued);
+                Console.WriteLine("RemoteQueued: the reply's IsQueued is {0}", reply.IsQueued);
+                host.Close();
+            }
         }
 
         private static void SendAll(MessageProcessType messageProcessType)

@@ -20,6 +20,8 @@ namespace RENVADEX.CRM.SDK.Core
             var messageHandler = GetMessageHandler(pluginMessage);
 
             var message = pluginMessage.GetUntypedMessage();
+
+            messageHandler.Handle(message);
         }
 
         private static IPluginMessage InternalSendReceive(IPluginMessage pluginMessage)

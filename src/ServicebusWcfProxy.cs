@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
 using System.Threading.Tasks;
 using log4net;
 
@@ -28,8 +30,32 @@ namespace RENVADEX.CRM.SDK.Core
                 return _Url;
             }
         }
+
+        /// <summary>
+        /// The binding this proxy sends with; the service listens with the same one.
+        /// </summary>
+        public Binding Binding
+        {
+            get { return InnerChannelFactory.Endpoint.Binding; }
+        }
         #endregion Properties
         #region Methods
+
+        /// <summary>
+        /// Declares PluginMessage for the contract's IPluginMessage parameters and return values, at
+        /// either end, before the channel or the host opens: Mono ignores [ServiceKnownType].
+        /// </summary>
+        public static void UsePluginMessage(ContractDescription contract)
+        {
+            foreach (var part in contract.Operations.SelectMany(operation => operation.Messages).SelectMany(message => message.Body.Parts.Concat(new[] { message.Body.ReturnValue })))
+                if (part != null && part.Type == typeof(IPluginMessage))
+                    part.Type = typeof(PluginMessage);
+        }
+
+        protected override void ConfigureChannelFactory()
+        {
+            UsePluginMessage(InnerChannelFactory.Endpoint.Contract);
+        }
 
         protected override Binding GetBinding()
         {
