@@ -8,25 +8,16 @@ namespace RENVADEX.CRM.SDK.Core.Tests
         [Fact]
         public void CachesOfEqualParametersAreEqualAndHashAlike()
         {
-            var first = new CrmConnectionCache(Parms("user"));
-            var second = new CrmConnectionCache(Parms("user"));
+            // Each read of the section gives new parameter objects of equal values.
+            var first = new CrmConnectionCache(CrmParmsConfiguration.GetCrmConnectionParmsByName("Default"));
+            var second = new CrmConnectionCache(CrmParmsConfiguration.GetCrmConnectionParmsByName("Default"));
+            var other = CrmParmsConfiguration.GetCrmConnectionParmsByName("Default");
+            other.UserName = "other";
 
             Assert.True(first == second);
             Assert.Equal(first.GetHashCode(), second.GetHashCode());
             Assert.True(new Dictionary<CrmConnectionCache, string> {{first, "first"}}.ContainsKey(second));
-            Assert.True(first != new CrmConnectionCache(Parms("other")));
-        }
-
-        private static CrmConnectionParms Parms(string userName)
-        {
-            return new CrmConnectionParms
-            {
-                Name = "Crm",
-                OrganizationServiceUrl = "http://127.0.0.1/Org/XRMServices/2011/Organization.svc",
-                UserName = userName,
-                Password = "secret",
-                Domain = "HOME"
-            };
+            Assert.True(first != new CrmConnectionCache(other));
         }
     }
 }
