@@ -26,8 +26,8 @@ namespace RENVADEX.CRM.SDK.Core
 
         private IOrganizationService Service { get; set; }
         /// <summary>
-        /// One context is shared by all queries, additions and the final save, so every AddObject
-        /// here goes out in the single SaveChanges call in Execute.
+        /// One context is shared by all queries, additions and saves, so every AddObject here goes
+        /// out in the next SaveChanges call in Execute.
         /// </summary>
         private OrganizationServiceContext Context { get { return _Context ?? (_Context = new OrganizationServiceContext(Service)); } }
 
@@ -181,6 +181,7 @@ namespace RENVADEX.CRM.SDK.Core
             // Entities are synchronised first, and the save and reload are needed because message
             // filters must join to saved entity records to get their EntityId.
             ExecuteEntitySynch();
+            Context.SaveChanges();
             ForceReRetreivalOfSavedEntities();
             MatchEntityWithMessageFilters();
             ExecuteMessageFilterSynch();
