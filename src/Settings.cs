@@ -25,7 +25,7 @@ namespace RENVADEX.CRM.SDK.Core
 
         /// <summary>
         /// The settings entity is cached on this instance after the first read, so later calls
-        /// reuse it even when they are given a different context.
+        /// reuse it even when they are given a different context; an update attaches it to its own.
         /// </summary>
         private crm7_settings GetCrm7Settings(OrganizationServiceContext context)
         {
@@ -97,6 +97,8 @@ namespace RENVADEX.CRM.SDK.Core
             var context = new OrganizationServiceContext(service);
             var settings = GetCrm7Settings(context);
             settings.crm7_SdkMessageFilterMetadataTimestamp = timestamp;
+            if (!context.IsAttached(settings))
+                context.Attach(settings);
             context.UpdateObject(settings);
             context.SaveChanges();
         }
