@@ -2,8 +2,10 @@
 // execution context the server would pass, hands the plug-in a service provider with that
 // context, the organization service factory and a tracer, does the core operation before or
 // after the plug-in as its stage says, and saves a context as captured for an offline run. For
-// the example and the tests it also seeds plug-in records and prints what a run changed.
+// the example and the tests it also seeds plug-in and message-filter records and prints what a
+// run changed.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -152,6 +154,21 @@ namespace RENVADEX.CRM.SDK.Core.Stubs
             var pluginAssembly = new crm7_pluginassembly { crm7_PluginNamespace = pluginNamespace.ToEntityReference() };
             pluginAssembly.Id = service.Create(pluginAssembly);
             return pluginAssembly;
+        }
+
+        /// <summary>
+        /// A message filter for each "message/entity" pair, and the messages they name; returns
+        /// the filters' ids in order.
+        /// </summary>
+        public static Guid[] SeedMessageFilters(this OrganizationService service, params string[] filters)
+        {
+            var messages = new Dictionary<string, EntityReference>();
+            return filters.Select(f => f.Split('/')).Select(pair =>
+            {
+                if (!messages.TryGetValue(pair[0], out var message))
+                    messages.Add(pair[0], message = new EntityReference(SdkMessage.EntityLogicalName, service.Create(new SdkMessage { Name = pair[0] })));
+                return service.Create(new SdkMessageFilter { SdkMessageId = message, PrimaryObjectTypeCode = pair[1] });
+            }).ToArray();
         }
 
         /// <summary>
