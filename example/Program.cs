@@ -9,6 +9,7 @@ namespace RENVADEX.CRM.SDK.Core.Example
         {
             PluginJobs.Run();
             MessageBus.Run();
+            FilterSync.Run();
         }
     }
 }
