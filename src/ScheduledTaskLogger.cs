@@ -60,6 +60,9 @@ namespace RENVADEX.CRM.SDK.Core {
             var nextId = Job.crm7_NextLogId.GetValueOrDefault();
             nextId++;
             Job.crm7_NextLogId = nextId;
+            // SaveChanges leaves no record attached, so the cached job is attached again for the
+            // next log.
+            if (!Context.IsAttached(Job)) Context.Attach(Job);
             Context.UpdateObject(Job);
             return $"Id {nextId.ToString().PadLeft(6, '0')}";
         }
