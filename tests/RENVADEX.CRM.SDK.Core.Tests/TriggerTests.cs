@@ -16,7 +16,7 @@ namespace RENVADEX.CRM.SDK.Core.Tests
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
         }
 
-        private static crm7_scheduledtask Task(crm7_scheduledtask_crm7_SITF_crm7_Trigger trigger, Action<crm7_scheduledtask> assign = null)
+        internal static crm7_scheduledtask Task(crm7_scheduledtask_crm7_SITF_crm7_Trigger trigger, Action<crm7_scheduledtask> assign = null)
         {
             var task = new crm7_scheduledtask
             {
