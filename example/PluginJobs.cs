@@ -63,7 +63,7 @@ namespace RENVADEX.CRM.SDK.Core.Example
                 () => new PluginNamespacePrePlugin().Execute(new PluginTestServiceProvider(null, saved)));
         }
 
-        private static void Step(string title, OrganizationService service, Action run)
+        internal static void Step(string title, OrganizationService service, Action run)
         {
             Console.WriteLine(title + ":");
             try

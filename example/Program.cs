@@ -8,6 +8,7 @@ namespace RENVADEX.CRM.SDK.Core.Example
         private static void Main()
         {
             PluginJobs.Run();
+            SchedulerJobs.Run();
         }
     }
 }
