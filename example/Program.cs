@@ -10,6 +10,7 @@ namespace RENVADEX.CRM.SDK.Core.Example
             PluginJobs.Run();
             MessageBus.Run();
             FilterSync.Run();
+            SchedulerJobs.Run();
         }
     }
 }
