@@ -46,13 +46,7 @@ namespace RENVADEX.CRM.SDK.Core {
             // completion date becomes DateTime.MinValue.
             var lastCompletionTime = new DateTime(lastCompletionDate.Year, lastCompletionDate.Month, lastCompletionDate.Day, ScheduledTaskDto.ScheduledStart.Hour, ScheduledTaskDto.ScheduledStart.Minute, ScheduledTaskDto.ScheduledStart.Second);
             
-            var job = new crm7_ScheduledTaskJob {
-                crm7_name = $"Job {nextJobId.ToString(CultureInfo.InvariantCulture).PadLeft(6, '0')}",
-                crm7_ScheduledTask = new EntityReference("crm7_scheduledtask", ScheduledTaskEntity.Id),
-                crm7_ScheduledStart = ScheduledTaskDto.Trigger.GetNextDate(lastCompletionTime),
-                crm7_JobStatus = new OptionSetValue((int) crm7_scheduledtaskjob_crm7_JobStatus.Pending),
-                crm7_JobStatusReason = "Pending Execution",
-            };
+            var job = NewPendingJob(nextJobId, ScheduledTaskEntity.Id, ScheduledTaskDto.Trigger.GetNextDate(lastCompletionTime));
             
             // The counter update and the new job are saved together in one SaveChanges.
             ScheduledTaskEntity.crm7_NextJobId = nextJobId;
@@ -63,6 +57,19 @@ namespace RENVADEX.CRM.SDK.Core {
             // Logging runs after the save, so job.Id has been given a value by then.
             Log(ScheduledTaskJobEntity.Id, LoggerLevel.Info, $"Scheduled Task Job Status Changed to: {StatusToString(ScheduledTaskJobEntity.crm7_JobStatus.Value)}");
             Log(job.Id, LoggerLevel.Info, "Next Scheduled Task Job Created");
+        }
+
+        /// <summary>
+        /// A Pending job of the task, numbered and started as given.
+        /// </summary>
+        internal static crm7_ScheduledTaskJob NewPendingJob(int jobId, Guid scheduledTaskId, DateTime scheduledStart) {
+            return new crm7_ScheduledTaskJob {
+                crm7_name = $"Job {jobId.ToString(CultureInfo.InvariantCulture).PadLeft(6, '0')}",
+                crm7_ScheduledTask = new EntityReference("crm7_scheduledtask", scheduledTaskId),
+                crm7_ScheduledStart = scheduledStart,
+                crm7_JobStatus = new OptionSetValue((int) crm7_scheduledtaskjob_crm7_JobStatus.Pending),
+                crm7_JobStatusReason = "Pending Execution",
+            };
         }
 
         private string StatusToString(int status) {

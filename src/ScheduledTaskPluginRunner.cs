@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using Microsoft.Xrm.Sdk;
 
@@ -30,15 +29,8 @@ namespace RENVADEX.CRM.SDK.Core {
 
             if (scheduledTaskDto.Enabled && scheduledTaskDto.NextJobId == 0) {
                 const int nextJobId = 1;
-                var job = new crm7_ScheduledTaskJob {
-                    crm7_name = $"Job {nextJobId.ToString(CultureInfo.InvariantCulture).PadLeft(6, '0')}",
-                    crm7_ScheduledTask = new EntityReference("crm7_scheduledtask", scheduledTaskId),
-                    crm7_ScheduledStart = scheduledTaskDto.ScheduledStart,
-                    crm7_JobStatus = new OptionSetValue((int) crm7_scheduledtaskjob_crm7_JobStatus.Pending),
-                    crm7_JobStatusReason = "Pending Execution",
-                };
                 scheduledTask.crm7_NextJobId = nextJobId;
-                Context.AddObject(job);
+                Context.AddObject(ScheduledTaskJobPluginRunner.NewPendingJob(nextJobId, scheduledTaskId, scheduledTaskDto.ScheduledStart));
             }
 
             Context.UpdateObject(scheduledTask);
