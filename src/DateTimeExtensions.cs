@@ -73,6 +73,15 @@ namespace RENVADEX.CRM.SDK.Core
             throw new Exception(string.Format("Value {0} is not a DayOfWeek", dayOfWeek));
         }
 
+        /// <summary>
+        /// Reads ';'-separated English day names; empty parts, such as the one after a trailing
+        /// ';', are skipped.
+        /// </summary>
+        public static List<DayOfWeek> ToDaysOfWeek(this string daysOfWeek)
+        {
+            return daysOfWeek.Split(';').Where(dayOfWeek => !string.IsNullOrEmpty(dayOfWeek)).Select(dayOfWeek => dayOfWeek.ToDayOfWeek()).ToList();
+        }
+
         public static int ToMonth(this string month)
         {
             if (string.Compare("January", month, StringComparison.OrdinalIgnoreCase) == 0)

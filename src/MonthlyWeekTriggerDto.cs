@@ -27,9 +27,7 @@ namespace RENVADEX.CRM.SDK.Core {
         }
 
         private List<DayOfWeek> GetSelectedDayOfWeeks() {
-            var daysOfWeek = DaysOfWeek.Split(';');
-            // Parts are ';'-separated, and empty parts are ignored before conversion to DayOfWeek.
-            return daysOfWeek.Where(dayOfWeek => !string.IsNullOrEmpty(dayOfWeek)).Select(dayOfWeek => dayOfWeek.ToDayOfWeek()).ToList();
+            return DaysOfWeek.ToDaysOfWeek();
         }
 
         private List<int> GetSelectedWeeks() {

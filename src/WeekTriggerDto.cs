@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
@@ -15,7 +14,7 @@ namespace RENVADEX.CRM.SDK.Core {
         }
 
         internal override DateTime GetNextDate(DateTime dateTime) {
-            var selectedDays = GetSelectedDayOfWeeks();
+            var selectedDays = DaysOfWeek.ToDaysOfWeek();
             // A chosen weekday later in the same week comes first.
             var endOfWeek = dateTime.GetLastDayOfWeek().AbsoluteEnd();
             for (var day = dateTime.AddDays(1); day <= endOfWeek; day = day.AddDays(1))
@@ -25,11 +24,6 @@ namespace RENVADEX.CRM.SDK.Core {
             // of day.
             var startOfWeek = dateTime.GetFirstDayOfWeek().AbsoluteStart().AddDays(7 * Recurrence) + dateTime.TimeOfDay;
             return Enumerable.Range(0, 7).Select(c => startOfWeek.AddDays(c)).First(c => selectedDays.Contains(c.DayOfWeek));
-        }
-
-        private List<DayOfWeek> GetSelectedDayOfWeeks() {
-            // Parts are ';'-separated English day names; empty parts are ignored.
-            return DaysOfWeek.Split(';').Where(dayOfWeek => !string.IsNullOrEmpty(dayOfWeek)).Select(dayOfWeek => dayOfWeek.ToDayOfWeek()).ToList();
         }
 
         internal override string GetSummary(DateTime startTime) {
