@@ -148,12 +148,12 @@ namespace RENVADEX.CRM.SDK.Core
         }
 
         /// <summary>
-        /// Week ends are at midnight, so Saturday 10:00 falls after its week's Item3 and before the
-        /// next week's Item2, and null is returned.
+        /// Week ends are at midnight, so the date alone is compared, and Saturday 10:00 falls in
+        /// the week that ends that Saturday.
         /// </summary>
         public static Tuple<int, DateTime, DateTime> GetWeekForMonth(this DateTime dateTime)
         {
-            return GetListOfWeeksForMonth(dateTime).FirstOrDefault(item => dateTime >= item.Item2 && dateTime <= item.Item3);
+            return GetListOfWeeksForMonth(dateTime).FirstOrDefault(item => dateTime.Date >= item.Item2 && dateTime.Date <= item.Item3);
         }
 
         /// <summary>

@@ -98,6 +98,15 @@ namespace RENVADEX.CRM.SDK.Core.Tests
                 Assert.Throws<Exception>(() => Task(crm7_scheduledtask_crm7_SITF_crm7_Trigger.Monthly, c => c.crm7_MonthTrigger = new OptionSetValue(42)).ToTriggerDto()).Message);
         }
 
+        [Fact]
+        public void DateWithATimeOnTheLastDayOfItsWeekFallsInThatWeek()
+        {
+            var week = new DateTime(2025, 1, 4, 10, 0, 0).GetWeekForMonth();
+
+            Assert.Equal(new DateTime(2025, 1, 1), week.Item2);
+            Assert.Equal(new DateTime(2025, 1, 4), week.Item3);
+        }
+
         public static IEnumerable<object[]> InvalidTasks()
         {
             yield return new object[] { Task(crm7_scheduledtask_crm7_SITF_crm7_Trigger.Daily, c => { c.crm7_DailyRecurrence = 1; c.crm7_name = ""; c.crm7_Assembly = null; }), new[] { "Name is required.", "Assembly is required" } };
