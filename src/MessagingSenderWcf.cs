@@ -26,14 +26,16 @@ namespace RENVADEX.CRM.SDK.Core
             }
         }
 
-
+        /// <summary>
+        /// The body is already serialized, so the caller names its message type.
+        /// </summary>
         public static IPluginMessage GetServiceBusMessage(SerializationFormat serializationFormat,
-            MemoryStream message, bool isQueued = false)
+            MemoryStream message, string messageType, bool isQueued = false)
         {
             var serviceBusMessage = new PluginMessage
             {
                 ContentType = Serializer.GetContentType(serializationFormat),
-                MessageType = message.GetMessageType(),
+                MessageType = messageType,
                 IsQueued = isQueued,
                 Message = message.ToArray()
             };

@@ -74,6 +74,17 @@ namespace RENVADEX.CRM.SDK.Core.Tests
             Assert.Equal("Doe, Jane", ((TwoWayPassResponseTest)response.GetUntypedMessage()).FullName);
         }
 
+        [Fact]
+        public void SerializedBodyIsSentWithTheMessageTypeItIsGiven()
+        {
+            var request = new TwoWayPassTest { FirstName = "Jane", LastName = "Doe" };
+            var body = MessagingSenderWcf.SerializeMessageBody(SerializationFormat.Json, request);
+
+            var response = new ServicebusWcfProxy().SendReceive(MessagingSenderWcf.GetServiceBusMessage(SerializationFormat.Json, body, request.GetMessageType()), MessageProcessType.Remote);
+
+            Assert.Equal("Doe, Jane", ((TwoWayPassResponseTest)response.GetUntypedMessage()).FullName);
+        }
+
         [Theory]
         [InlineData(MessageProcessType.Local)]
         [InlineData(MessageProcessType.Remote)]
