@@ -1,5 +1,4 @@
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using Microsoft.Xrm.Sdk;
 
@@ -33,13 +32,13 @@ namespace RENVADEX.CRM.SDK.Core
         }
 
         /// <summary>
-        /// Reads with the XML data contract serializer. Extra types stored in base-typed members
+        /// Reads the JSON that ToByteArray writes. Extra types stored in base-typed members
         /// must be listed in knownTypes.
         /// </summary>
         public static T ToObject<T>(this byte[] bytes, System.Type[] knownTypes)
         {
             var ms = new MemoryStream(bytes) {Position = 0};
-            var ser = new DataContractSerializer(typeof (T), knownTypes);
+            var ser = new DataContractJsonSerializer(typeof (T), knownTypes);
             var input = (T) ser.ReadObject(ms);
             return input;
         }

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using Ionic.Zip;
 using Microsoft.Xrm.Sdk;
 using RENVADEX.CRM.SDK.Core.TestHarness;
@@ -82,13 +81,12 @@ namespace RENVADEX.CRM.SDK.Core.Stubs
         }
 
         /// <summary>
-        /// Saves the context as it is captured on the server for an offline run: written with the
-        /// XML data contract serializer.
+        /// Saves the context as it is captured on the server for an offline run: written as JSON
+        /// by ToByteArray, with Entity known, as PluginRouter writes it.
         /// </summary>
         public static void Save(this SerializedPluginExecutionContext context, string path)
         {
-            using (var stream = File.Create(path))
-                new DataContractSerializer(typeof(SerializedPluginExecutionContext)).WriteObject(stream, context);
+            File.WriteAllBytes(path, context.ToByteArray(new[] { typeof(Entity) }));
         }
 
         /// <summary>
