@@ -46,8 +46,9 @@ namespace RENVADEX.CRM.SDK.Core
             var annotation = CombinedEntity.ToEntity<Annotation>();
             if (annotation.ObjectTypeCode != "crm7_pluginassembly")
                 return;
-            // The extension check ignores case, so "a.Zip" is accepted.
-            if (!annotation.FileName.ToUpper().EndsWith(".ZIP"))
+            // The extension check ignores case, so "a.Zip" is accepted. A note without a file is
+            // refused too.
+            if (annotation.FileName == null || !annotation.FileName.ToUpperInvariant().EndsWith(".ZIP"))
                 throw new InvalidPluginExecutionException("Only Zip Files are allowed as attachments to Plugin Assemblies.");
             var pluginAssembly = GetPluginAssembly(annotation.ObjectId.Id);
             pluginAssembly.crm7_AttachmentId = annotation.AnnotationId.ToString();

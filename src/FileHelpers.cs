@@ -254,7 +254,7 @@ namespace RENVADEX.CRM.SDK.Core
 
         public static bool IsZipFile(this FileInfo fileInfo)
         {
-            return fileInfo.Extension.ToUpper() == ".ZIP";
+            return fileInfo.Extension.ToUpperInvariant() == ".ZIP";
         }
 
         public static IEnumerable<FileInfo> GetFilesRecursive(this DirectoryInfo dirInfo)
