@@ -7,8 +7,8 @@ namespace RENVADEX.CRM.SDK.Core
 {
     /// <summary>
     /// Base for plugins. Each service and image is resolved on first use and then cached for the
-    /// rest of the instance's life. Instances are reused across calls by the platform, so this
-    /// cache can carry values from one call into the next.
+    /// rest of the instance's life. The platform reuses the plug-in instance, but each plug-in
+    /// creates a new runner for every call, so the cache lasts one call.
     /// </summary>
     public abstract class PluginRunner : IPluginRunner
     {
