@@ -19,10 +19,10 @@ namespace RENVADEX.CRM.SDK.Core {
             var time = startTime.ToShortTimeString();
             // The count is shown only above one, so 1 reads "every day" and 3 reads "every 3
             // days".
-            var intVal = Recurrence > 1 ? Recurrence.ToString(CultureInfo.InvariantCulture) : string.Empty;
+            var recurrenceStr = Recurrence > 1 ? Recurrence.ToString(CultureInfo.InvariantCulture) : string.Empty;
             var dayStr = Recurrence > 1 ? " days" : "day";
             var dateStr = startTime.ToShortDateString();
-            return $"Daily; At {time} (UTC) every {intVal}{dayStr}, starting {dateStr}";
+            return $"Daily; At {time} (UTC) every {recurrenceStr}{dayStr}, starting {dateStr}";
         }
 
         [Range(1, int.MaxValue, ErrorMessage = "Recurrence must be greater than zero.")]

@@ -19,12 +19,12 @@ namespace RENVADEX.CRM.SDK.Core {
 
         internal override string GetSummary(DateTime startTime) {
             var time = startTime.ToShortTimeString();
-            var intVal = Recurrence > 1 ? Recurrence.ToString(CultureInfo.InvariantCulture) : string.Empty;
+            var recurrenceStr = Recurrence > 1 ? Recurrence.ToString(CultureInfo.InvariantCulture) : string.Empty;
             // The leading space is only needed when a number comes before it, so 1 gives "every
             // hour" and 2 gives "every 2 hours".
-            var dayStr = Recurrence > 1 ? " hours" : "hour";
+            var hourStr = Recurrence > 1 ? " hours" : "hour";
             var dateStr = startTime.ToShortDateString();
-            return $"Hourly; At {time} (UTC) every {intVal}{dayStr}, starting {dateStr}";
+            return $"Hourly; At {time} (UTC) every {recurrenceStr}{hourStr}, starting {dateStr}";
         }
 
         /// <summary>

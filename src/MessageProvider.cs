@@ -30,8 +30,8 @@ namespace RENVADEX.CRM.SDK.Core
             // Builds a new container per lookup; Value creates the message instance.
             var instance = new MessageProvider();
             return
-                instance.Messages.Where(handler => handler.Metadata.MessageType == messageType)
-                    .Select(handler => handler.Value)
+                instance.Messages.Where(message => message.Metadata.MessageType == messageType)
+                    .Select(message => message.Value)
                     .FirstOrDefault();
         }
     }

@@ -99,9 +99,9 @@ namespace RENVADEX.CRM.SDK.Core
         {
             var pluginMessage = SendReceive(message, messageProcessType);
 
-            var recivedMessage = pluginMessage.GetUntypedMessage();
+            var receivedMessage = pluginMessage.GetUntypedMessage();
 
-            return (T) recivedMessage;
+            return (T) receivedMessage;
         }
     }
 }

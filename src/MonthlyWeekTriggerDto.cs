@@ -33,7 +33,7 @@ namespace RENVADEX.CRM.SDK.Core {
         private List<int> GetSelectedWeeks() {
             var weeks = WeeksOfMonth.Split(';');
             // Week entries are ';'-separated, and empty parts are ignored.
-            return weeks.Where(month => !string.IsNullOrEmpty(month)).Select(month => month.ToWeek()).ToList();
+            return weeks.Where(week => !string.IsNullOrEmpty(week)).Select(week => week.ToWeek()).ToList();
         }
 
         internal override string GetSummary(DateTime startTime) {

@@ -102,9 +102,8 @@ namespace RENVADEX.CRM.SDK.Core
 
                 if (PluginExecutionContext.InputParameters.Contains("Target"))
                 {
-                    var variableX = PluginExecutionContext.InputParameters["Target"];
-                    var typeForTarget = variableX.GetType();
-                    Console.WriteLine(typeForTarget.ToString());
+                    var target = PluginExecutionContext.InputParameters["Target"];
+                    Console.WriteLine(target.GetType().ToString());
                 }
 
                 // Only an Entity target is kept. Messages whose Target is an EntityReference leave

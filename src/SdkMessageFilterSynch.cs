@@ -141,8 +141,8 @@ namespace RENVADEX.CRM.SDK.Core
         private void DoEntityDeletions()
         {
             var deletionList = SavedEntityList.Where(c => !ExistingEntityList.Contains(c));
-            foreach (var messageFilterDto in deletionList)
-                Service.Delete(crm7_entity.Schema.LogicalName, messageFilterDto.Id);
+            foreach (var entityDto in deletionList)
+                Service.Delete(crm7_entity.Schema.LogicalName, entityDto.Id);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace RENVADEX.CRM.SDK.Core
                    .ToArray();
         }
 
-        private void ForceReRetreivalOfSavedEntities()
+        private void ForceReRetrievalOfSavedEntities()
         {
             // Clearing the cache makes the next read of SavedEntityList query again, so entity
             // records saved by this run can be found.
@@ -182,7 +182,7 @@ namespace RENVADEX.CRM.SDK.Core
             // filters must join to saved entity records to get their EntityId.
             ExecuteEntitySynch();
             Context.SaveChanges();
-            ForceReRetreivalOfSavedEntities();
+            ForceReRetrievalOfSavedEntities();
             MatchEntityWithMessageFilters();
             ExecuteMessageFilterSynch();
             Context.SaveChanges();

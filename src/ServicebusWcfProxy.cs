@@ -72,7 +72,7 @@ namespace RENVADEX.CRM.SDK.Core
             return binding;
         }
 
-        private bool InternaSend(IPluginMessage messageWcf)
+        private bool InternalSend(IPluginMessage messageWcf)
         {
             InnerChannel.Send(messageWcf);
 
@@ -163,9 +163,9 @@ namespace RENVADEX.CRM.SDK.Core
             }
             else
             {
-                // The return value of InternaSend is discarded, so failures show up only as
+                // The return value of InternalSend is discarded, so failures show up only as
                 // exceptions.
-                NetworkCallManager.Execute(() => InternaSend(messageWcf));
+                NetworkCallManager.Execute(() => InternalSend(messageWcf));
             }
         }
 

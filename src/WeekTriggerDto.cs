@@ -28,11 +28,11 @@ namespace RENVADEX.CRM.SDK.Core {
 
         internal override string GetSummary(DateTime startTime) {
             var time = startTime.ToShortTimeString();
-            var intVal = Recurrence > 1 ? Recurrence.ToString(CultureInfo.InvariantCulture) : string.Empty;
+            var recurrenceStr = Recurrence > 1 ? Recurrence.ToString(CultureInfo.InvariantCulture) : string.Empty;
             var weekStr = Recurrence > 1 ? " weeks" : "week";
             var days = StringExtensions.FromSemiColonToCommaDelimited(DaysOfWeek);
             var dateStr = startTime.ToShortDateString();
-            return $"Weekly; At {time} (UTC) every {intVal}{weekStr} on {days}, starting {dateStr}";
+            return $"Weekly; At {time} (UTC) every {recurrenceStr}{weekStr} on {days}, starting {dateStr}";
         }
 
         [Range(1, int.MaxValue, ErrorMessage = "Recurrence must be greater than zero.")]
