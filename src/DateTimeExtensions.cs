@@ -15,11 +15,7 @@ namespace RENVADEX.CRM.SDK.Core
         /// </summary>
         public static DateTime GetFirstDayOfWeek(this DateTime sourceDateTime)
         {
-            DayOfWeek currentDayOfWeek = (DayOfWeek)(-(int)sourceDateTime.DayOfWeek);
-
-            sourceDateTime = sourceDateTime.AddDays((int)currentDayOfWeek);
-
-            return sourceDateTime;
+            return sourceDateTime.AddDays(-(int)sourceDateTime.DayOfWeek);
         }
 
         /// <summary>
@@ -27,11 +23,7 @@ namespace RENVADEX.CRM.SDK.Core
         /// </summary>
         public static DateTime GetLastDayOfWeek(this DateTime sourceDateTime)
         {
-            DayOfWeek currentDayOfWeek = (DayOfWeek)(6 - (int)sourceDateTime.DayOfWeek);
-
-            sourceDateTime = sourceDateTime.AddDays((int)currentDayOfWeek);
-
-            return sourceDateTime;
+            return sourceDateTime.AddDays(DayOfWeek.Saturday - sourceDateTime.DayOfWeek);
         }
 
         public static DateTime AbsoluteStart(this DateTime dateTime)

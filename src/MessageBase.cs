@@ -12,7 +12,7 @@ namespace RENVADEX.CRM.SDK.Core
         protected MessageBase()
         {
             // Each message gets a new GUID id that serializers can overwrite.
-            MessageId = MessageId = Guid.NewGuid().ToString();
+            MessageId = Guid.NewGuid().ToString();
         }
 
         [DataMember(IsRequired = true, EmitDefaultValue = false)]

@@ -39,8 +39,7 @@ namespace RENVADEX.CRM.SDK.Core
         {
             var ms = new MemoryStream(bytes) {Position = 0};
             var ser = new DataContractJsonSerializer(typeof (T), knownTypes);
-            var input = (T) ser.ReadObject(ms);
-            return input;
+            return (T) ser.ReadObject(ms);
         }
 
         public static T FileToObject<T>(string filePath, System.Type[] knownTypes)

@@ -49,9 +49,9 @@ namespace RENVADEX.CRM.SDK.Core
 			// all give Invalid.
 			switch (contentType)
 			{
-				case "text/xml":
+				case XmlContentType:
 					return SerializationFormat.Xml;
-				case "text/json":
+				case JsonContentType:
 					return SerializationFormat.Json;
 			}
 

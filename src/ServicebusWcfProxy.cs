@@ -88,13 +88,11 @@ namespace RENVADEX.CRM.SDK.Core
             {
                 // The buffer and message limits are raised to Int32.MaxValue so that large plugin
                 // messages are not rejected by the default quotas.
-                var tranpost = new HttpsTransportBindingElement
+                transportBindingElement = new HttpsTransportBindingElement
                 {
                     MaxBufferSize = Int32.MaxValue,
                     MaxReceivedMessageSize = Int32.MaxValue
                 };
-
-                transportBindingElement = tranpost;
             }
             else
             {
